@@ -1,5 +1,6 @@
 using UnityEngine;
 
+[CreateAssetMenu(menuName = "State")]
 public class State : ScriptableObject
 {
     /// <summary>
